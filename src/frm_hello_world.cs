@@ -41,7 +41,7 @@ namespace WindowsFormsApplication1
             // btn_schreibe_hw
             // 
             btn_schreibe_hw.Font = new Font("Microsoft Sans Serif", 14F,
-                                            FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                                            FontStyle.Bold, GraphicsUnit.Point, 0);
             btn_schreibe_hw.Location = new Point(21, 183);
             btn_schreibe_hw.Name = "btn_schreibe_hw";
             btn_schreibe_hw.Size = new System.Drawing.Size(235, 34);
@@ -54,7 +54,7 @@ namespace WindowsFormsApplication1
             // 
             lbl_Ausgabe.AutoSize = true;
             lbl_Ausgabe.Font = new Font("Microsoft Sans Serif", 16F,
-                                            FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                                            FontStyle.Bold, GraphicsUnit.Point, 0);
             lbl_Ausgabe.Location = new Point(21, 48);
             lbl_Ausgabe.Name = "lbl_Ausgabe";
             lbl_Ausgabe.Size = new Size(195, 26);
